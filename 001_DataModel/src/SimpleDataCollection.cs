@@ -13,15 +13,15 @@ namespace DataModel
                 // The year and the month both come from i, so each point starts one month after
                 // the last. For example, i = 11 gives 16 Dec 2012 to 15 Jan 2013, because (i + 1)
                 // / 12 moves the end into the next year.
-                int year1 = 2012 + i/12;
-                int year2 = 2012 + (i + 1) / 12;
+                int startYear = 2012 + i/12;
+                int endYear = 2012 + (i + 1) / 12;
                 // The upper bound of Next is exclusive, so 11 gives scores from 0 to 10.
                 Add(new SimpleDataPoint()
                 {
                     ID = i,
                     Name = "Value" + i,
-                    StartDate = new DateTime(year1, ((i % 12)+1), 16),
-                    EndDate = new DateTime(year2,(((i+1) % 12)+1),15),
+                    StartDate = new DateTime(startYear, ((i % 12)+1), 16),
+                    EndDate = new DateTime(endYear,(((i+1) % 12)+1),15),
                     value1 = rand.Next(11),
                     value2 = rand.Next(11)
                 });
@@ -53,17 +53,17 @@ namespace DataModel
             get { return secondValue; }
             set { secondValue = value; }
         }
-        System.DateTime dateTime1, dateTime2;
+        System.DateTime startDate, endDate;
 
         public System.DateTime StartDate
         {
-            get { return dateTime1; }
-            set { dateTime1 = value; }
+            get { return startDate; }
+            set { startDate = value; }
         }
         public System.DateTime EndDate
         {
-            get { return dateTime2; }
-            set { dateTime2 = value; }
+            get { return endDate; }
+            set { endDate = value; }
         }
         string name;
         public string Name
